@@ -8,8 +8,8 @@ internal delegate short _JniMarshal_PP_S (nint jnienv, nint klass);
 
 namespace Com.Dorvodor.Rp1210ble {
 	/// <summary>
-	/// Binds this interface to the Java type, and names the invoker class that wraps Java-side
-	/// implementations.
+	/// Adds the base interfaces of a bound Java object; IOT_CALLBACK.cs binds this interface to the
+	/// Java type and names the invoker class that wraps Java-side implementations.
 	/// </summary>
 	public partial interface IOT_CALLBACK : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	}
