@@ -7,7 +7,7 @@ namespace Dorvodor.Rp1210Ble.Tests {
 		class App : Rp1210Application {
 		}
 
-		// Job 1: the context is held by Java and read back as the very peer that was set.
+		// The context is held by Java and read back as the very peer that was set.
 		[Fact]
 		public void AppContextReadsBackTheSamePeerAndNull ()
 		{
@@ -28,7 +28,7 @@ namespace Dorvodor.Rp1210Ble.Tests {
 			Rp1210Application.AppContext = null;
 		}
 
-		// Job 2: a wrong name or JNI signature would throw from Java.
+		// A wrong name or JNI signature would throw from Java.
 		[Fact]
 		public void BleWrapIsHandedOverAndCleared ()
 		{

@@ -16,7 +16,7 @@ namespace Dorvodor.Rp1210Ble.Tests {
 			}
 		}
 
-		// Job 9: the Null callback's Java method is found and called, with objects and with nulls.
+		// The Null callback's Java method is found and called, with objects and with nulls.
 		[Fact]
 		public void NullCallbackReachesJava ()
 		{
@@ -35,7 +35,7 @@ namespace Dorvodor.Rp1210Ble.Tests {
 			Assert.Equal ((Indication.BleConnect, Logger_Result.LoggerResultBusy, (Java.Lang.Object) data), Assert.Single (callback.Calls));
 		}
 
-		// Job 10: a Java callback object with no managed peer is wrapped in the invoker.
+		// A Java callback object with no managed peer is wrapped in the invoker.
 		[Fact]
 		public void JavaCallbackObjectIsCalledThroughTheInvoker ()
 		{

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Dorvodor.Rp1210Ble.Tests {
 	public class FirmwareStatusTests {
-		// Job 3: each object keeps its own progress, read back from its Java fields.
+		// Each object keeps its own progress, read back from its Java fields.
 		[Fact]
 		public void ProgressIsWrittenAndReadBackPerObject ()
 		{

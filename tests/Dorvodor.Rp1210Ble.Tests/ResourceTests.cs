@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Dorvodor.Rp1210Ble.Tests {
 	public class ResourceTests {
-		// Job 11: a group's array, read from Java, holds its attributes' ids at their index constants.
+		// A group's array, read from Java, holds its attributes' ids at their index constants.
 		[Fact]
 		public void StyleableArraysHoldAttributeIds ()
 		{

@@ -16,7 +16,6 @@ namespace Dorvodor.Rp1210Ble.Tests {
 			}
 		}
 
-		// Job 4.
 		[Fact]
 		public void FwStatusLookups ()
 		{
@@ -27,7 +26,6 @@ namespace Dorvodor.Rp1210Ble.Tests {
 			}, FW_STATUS.Values (), FW_STATUS.ValueOf, v => FW_STATUS.FromInt (v.NumVal));
 		}
 
-		// Job 5.
 		[Fact]
 		public void IndicationLookups ()
 		{
@@ -38,7 +36,6 @@ namespace Dorvodor.Rp1210Ble.Tests {
 			}, Indication.Values (), Indication.ValueOf, v => Indication.FromInt (v.NumVal));
 		}
 
-		// Job 6.
 		[Fact]
 		public void BondStateLookups ()
 		{
@@ -46,7 +43,6 @@ namespace Dorvodor.Rp1210Ble.Tests {
 				Bond_State.Values (), Bond_State.ValueOf);
 		}
 
-		// Job 7.
 		[Fact]
 		public void BtManagerStateLookups ()
 		{
@@ -56,7 +52,6 @@ namespace Dorvodor.Rp1210Ble.Tests {
 			}, Bt_Manager_State.Values (), Bt_Manager_State.ValueOf);
 		}
 
-		// Job 8.
 		[Fact]
 		public void LoggerResultLookups ()
 		{
